@@ -1,0 +1,11 @@
+namespace eRecepta.RecRef1 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://csioz.gov.pl/p1/wspolne/mt/v20170510")]
+    public enum KierunekSortowaniaEnumMT {
+        
+        ROSNACO,
+        
+        MALEJACO,
+    }
+}
