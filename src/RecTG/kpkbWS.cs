@@ -107,8 +107,7 @@ namespace eRecepta.RecTG {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(Namespace="http://csioz.gov.pl/p1/kpkb_service/ws/v20190903", ConfigurationName="RecTG.ObslugaEPbReceptyWS", 
-    ProtectionLevel=System.Net.Security.ProtectionLevel.Sign)]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://csioz.gov.pl/p1/kpkb_service/ws/v20190903", ConfigurationName="RecTG.ObslugaEPbReceptyWS")]
     public interface ObslugaEPbReceptyWS {
         
         [System.ServiceModel.OperationContractAttribute(Action="urn:identyfikacjaPacjenta", ReplyAction="http://csioz.gov.pl/p1/kpkb_service/ws/v20190903/ObslugaEPbReceptyWS/identyfikacjaPacjentaResponse")]
