@@ -97,7 +97,7 @@ namespace KpkbStub {
                     throw Blad(KodBleduMajorMT.urncsiozp1kodBleduMajorniepoprawnyKomunikat, KodBleduMinorMT.urncsiozp1kodBleduMinorbladKontekstu, "Brak nagłówka kontekstWywolania");
                 }
                 object wynik = operacja(koperta.Element(XName.Get("Body", Soap)).Elements().FirstOrDefault());
-                odpowiedz = Pisz(wynik, new XmlRootAttribute(wynik.GetType().Name) { Namespace = Ws });
+                odpowiedz = Pisz(wynik);
             } catch (Exception e) {
                 bledyOperacji bledy = e is BladOperacji blad ? blad.bledy : new bledyOperacji {
                     kodBleduMajor = KodBleduMajorMT.urncsiozp1kodBleduMajorniepoprawnyKomunikat,
@@ -107,7 +107,7 @@ namespace KpkbStub {
                 odpowiedz = new XElement(XName.Get("Fault", Soap),
                     new XElement("faultcode", "s:Client"),
                     new XElement("faultstring", bledy.komunikat),
-                    new XElement("detail", Pisz(bledy, new XmlRootAttribute("bledyOperacji") { Namespace = Ws })));
+                    new XElement("detail", Pisz(bledy)));
             }
             XElement envelope = new XElement(XName.Get("Envelope", Soap),
                 new XAttribute(XNamespace.Xmlns + "s", Soap),
@@ -120,7 +120,7 @@ namespace KpkbStub {
             kontekst.Response.Close();
         }
 
-        // The body element is named like its type, in the ws namespace.
+        // Each body element, and the fault detail, is named like its type, in the ws namespace.
         T Czytaj<T>(XElement tresc) {
             if (!serializatory.TryGetValue(typeof(T), out XmlSerializer serializator)) {
                 serializator = new XmlSerializer(typeof(T), new XmlRootAttribute(typeof(T).Name) { Namespace = Ws });
@@ -131,9 +131,9 @@ namespace KpkbStub {
             }
         }
 
-        XElement Pisz(object wartosc, XmlRootAttribute korzen) {
+        XElement Pisz(object wartosc) {
             if (!serializatory.TryGetValue(wartosc.GetType(), out XmlSerializer serializator)) {
-                serializator = new XmlSerializer(wartosc.GetType(), korzen);
+                serializator = new XmlSerializer(wartosc.GetType(), new XmlRootAttribute(wartosc.GetType().Name) { Namespace = Ws });
                 serializatory[wartosc.GetType()] = serializator;
             }
             XDocument dokument = new XDocument();
